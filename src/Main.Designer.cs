@@ -64,6 +64,7 @@ namespace PocketInstall
             // 
             // btBack
             // 
+            this.btBack.Enabled = false;
             this.btBack.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btBack.Font = new System.Drawing.Font("High Tower Text", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btBack.ForeColor = System.Drawing.Color.MediumBlue;
@@ -73,10 +74,12 @@ namespace PocketInstall
             this.btBack.TabIndex = 1;
             this.btBack.Text = "Назад";
             this.btBack.UseVisualStyleBackColor = true;
+            this.btBack.Visible = false;
             this.btBack.Click += new System.EventHandler(this.btBack_Click);
             // 
             // btNext
             // 
+            this.btNext.Enabled = false;
             this.btNext.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btNext.Font = new System.Drawing.Font("High Tower Text", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btNext.ForeColor = System.Drawing.Color.MediumBlue;

@@ -151,8 +151,9 @@ namespace PocketInstall
                             tbSteps.Controls.Add(tbStep4);
                             tbSteps.SelectedIndex = 3;
                             tbStep3.Enabled = false;
-                            // Back stays disabled while installing. Install_pocketbook re-enables
-                            // Next and Back only on success, so after an error both stay off.
+                            // Next and Back stay disabled while installing. Install_pocketbook
+                            // re-enables them only on success, so after an error both stay off.
+                            btNext.Enabled = false;
                             btBack.Enabled = false;
                             Thread install = new Thread(new ThreadStart(Install_pocketbook));
                             install.Start();
@@ -230,6 +231,7 @@ namespace PocketInstall
         {
             Action act = () =>
             {
+                rtbFail.Text = "";
                 for (int i = 0; i < clbSystem.Items.Count; i++)
                 {
                     string system = clbSystem.Items[i].ToString();
@@ -248,9 +250,8 @@ namespace PocketInstall
                             {
 
                                 clbSystem.SetItemCheckState(0, CheckState.Unchecked);
-                                // Failure messages are appended, so going back and forward again
-                                // adds a second copy of the texts. Only the link from the last
-                                // failing check stays in llblError.
+                                // Failure messages are appended to the text cleared above. Only
+                                // the link from the last failing check stays in llblError.
                                 rtbFail.Text += "Данная операционная система не поддерживается программным продуктом,\nвыполните установку ОС: Windows Vista, Windows 7, Windows 8, Windows 8.1, Windows 10.";
                                 llblError.Visible = true;
                                 llblError.Enabled = true;
@@ -350,10 +351,10 @@ namespace PocketInstall
 
         private void btBrowse_Click(object sender, EventArgs e)
         {
-            folderBrowserDialog1.ShowDialog();
-            // SelectedPath is used even if the dialog was cancelled. The trailing backslash is
+            // The path changes only when the dialog is confirmed. The trailing backslash is
             // added here, so Install_pocketbook receives a path such as "C:\App\".
-            tbPath.Text = folderBrowserDialog1.SelectedPath + "\\";
+            if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
+                tbPath.Text = folderBrowserDialog1.SelectedPath + "\\";
         }
 
         private void Install_pocketbook()
@@ -364,6 +365,7 @@ namespace PocketInstall
                 {
                     // The whole body runs through Invoke on the UI thread. The window does not
                     // repaint between progress steps, so only the final state shows.
+                    prsbrInstall.Value = 0;
                     if (!Directory.Exists(tbPath.Text))
                     {
                         Directory.CreateDirectory(tbPath.Text);
@@ -375,9 +377,7 @@ namespace PocketInstall
                     prsbrInstall.Value += 10;
                     lbxInstall.Items.Add("Инсталяция пакета: " + tbPath.Text + "Origami.exe" + "");
                     File.WriteAllBytes(tbPath.Text + "\\Origami.exe", PocketInstall.Properties.Resources.Origami);
-                    // Ten steps of 10 bring the bar to 100, ProgressBar's default Maximum. On a
-                    // repeat install the bar is already at 100, so the next increment throws and
-                    // lands in the catch below.
+                    // Ten steps of 10 bring the bar from 0 to 100, ProgressBar's default Maximum.
                     prsbrInstall.Value += 10;
                     prsbrInstall.Value += 10;
                     prsbrInstall.Value += 10;
