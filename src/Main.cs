@@ -269,6 +269,7 @@ namespace PocketInstall
                             if (SQL != null)
                             {
                                 clbSystem.SetItemCheckState(1, CheckState.Checked);
+                                SQL.Close();
                                 continue;
                             }
                             else
@@ -289,6 +290,7 @@ namespace PocketInstall
                             if (NETFramework != null)
                             {
                                 clbSystem.SetItemCheckState(2, CheckState.Checked);
+                                NETFramework.Close();
                                 continue;
                             }
                             else
@@ -309,6 +311,7 @@ namespace PocketInstall
                             if (Office != null)
                             {
                                 clbSystem.SetItemCheckState(3, CheckState.Checked);
+                                Office.Close();
                                 continue;
                             }
                             else
@@ -364,7 +367,9 @@ namespace PocketInstall
                 try
                 {
                     // The whole body runs through Invoke on the UI thread. The window does not
-                    // repaint between progress steps, so only the final state shows.
+                    // repaint between progress steps, so only the final state shows. A repeated
+                    // install starts with an empty log and bar.
+                    lbxInstall.Items.Clear();
                     prsbrInstall.Value = 0;
                     if (!Directory.Exists(tbPath.Text))
                     {

@@ -88,13 +88,12 @@ namespace PocketInstall.Tests
             return items;
         }
 
-        /// <summary>From step 3, goes to step 4 and waits for the install's log.</summary>
+        /// <summary>From step 3, goes to step 4 and waits for the install to end: Далее on again, or an error logged.</summary>
         ListBox Install()
         {
             Next.PerformClick();
             ListBox log = Find<ListBox>("lbxInstall");
-            int before = log.Items.Count;
-            Until(() => log.Items.Count > before);
+            Until(() => Next.Enabled || log.Items.Cast<string>().Any(item => item.StartsWith("Ошибка")));
             return log;
         }
 
@@ -184,7 +183,7 @@ namespace PocketInstall.Tests
 
             Back.PerformClick();
             Install();
-            Assert.Equal(new[] { "Инсталяция завершена.", "Инсталяция завершена." }, log.Items.Cast<string>().Where((item, i) => i % 2 == 1));
+            Assert.Equal(new[] { "Инсталяция пакета: " + folder + "Origami.exe", "Инсталяция завершена." }, log.Items.Cast<string>());
             Assert.True(Next.Enabled && Back.Enabled);
         }
 
