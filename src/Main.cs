@@ -34,18 +34,12 @@ namespace PocketInstall
 
         private void Main_FormClosing(object sender, FormClosingEventArgs e)
         {
-            bool oper = true;
             // Once the wizard has finished, the form closes without asking; before that, answering
             // No cancels the close.
             switch (canclose)
             {
                 case true:
-                    if (canclose == oper)
-                    {
-                        e.Cancel = false;
-                        break;
-                    }
-
+                    e.Cancel = false;
                     break;
 
                 case false:
@@ -72,7 +66,6 @@ namespace PocketInstall
         /// </summary>
         private void cbAgree_Click(object sender, EventArgs e)
         {
-            bool oper = true;
             switch (cbAgree.Checked)
             {
                 case false:
@@ -80,10 +73,7 @@ namespace PocketInstall
                     break;
 
                 case true:
-                    if (cbAgree.Checked == oper)
-                    {
-                        btNext.Enabled = true;
-                    }
+                    btNext.Enabled = true;
                     break;
 
                 default:
@@ -98,7 +88,6 @@ namespace PocketInstall
         /// </summary>
         private void btNext_Click(object sender, EventArgs e)
         {
-            bool oper = true;
             switch (btNext.Text)
             {
 
@@ -111,11 +100,8 @@ namespace PocketInstall
                             break;
 
                         case true:
-                            if (cbShow.Checked == oper)
-                            {
-                                System.Diagnostics.Process.Start(tbPath.Text);
-                                Close();
-                            }
+                            System.Diagnostics.Process.Start(tbPath.Text);
+                            Close();
                             break;
 
                         default:
