@@ -225,9 +225,9 @@ namespace PocketInstall
                     {
                         #region Версия ОС
                         case "Версия ОС":
-                            int x = Environment.OSVersion.Version.Major;
-                            int y = Environment.OSVersion.Version.Minor;
-                            if (x >= 6 && y >= 0)
+                            int major = Environment.OSVersion.Version.Major;
+                            int minor = Environment.OSVersion.Version.Minor;
+                            if (major >= 6 && minor >= 0)
                             {
                                 clbSystem.SetItemCheckState(0, CheckState.Checked);
                                 continue;
@@ -366,7 +366,7 @@ namespace PocketInstall
                     // path becomes, for example, "C:\App\\Origami.exe".
                     File.WriteAllBytes(tbPath.Text + "\\Origami.exe", PocketInstall.Properties.Resources.Origami);
                     prsbrInstall.Value += 10;
-                    lbxInstall.Items.Add("Инсталяция пакета: " + tbPath.Text + "Origami.exe" + "");
+                    lbxInstall.Items.Add("Инсталяция пакета: " + tbPath.Text + "Origami.exe");
                     File.WriteAllBytes(tbPath.Text + "\\Origami.exe", PocketInstall.Properties.Resources.Origami);
                     // Ten steps of 10 bring the bar from 0 to 100, ProgressBar's default Maximum.
                     prsbrInstall.Value += 10;
@@ -386,7 +386,7 @@ namespace PocketInstall
                 {
                     // Only the message is logged. Next and Back are left disabled, so the user can
                     // only cancel.
-                    lbxInstall.Items.Add("Ошибка " + ex.Message + "");
+                    lbxInstall.Items.Add("Ошибка " + ex.Message);
                 }
             };
             Invoke(act);
@@ -394,8 +394,7 @@ namespace PocketInstall
 
         private void Main_Load(object sender, EventArgs e)
         {
-            string strCSharp = PocketInstall.Properties.Resources.Terms;
-            rtbAgree.Text = strCSharp.ToString();
+            rtbAgree.Text = PocketInstall.Properties.Resources.Terms;
         }
     }
 
