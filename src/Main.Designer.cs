@@ -170,7 +170,7 @@ namespace PocketInstall
             this.llblError.TabStop = true;
             this.llblError.Text = "linkLabel1";
             this.llblError.Visible = false;
-            this.llblError.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.LlblErrorStatus_LinkClicked);
+            this.llblError.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.llblError_LinkClicked);
             // 
             // rtbFail
             // 

@@ -323,7 +323,7 @@ namespace PocketInstall
 
         #endregion
 
-        private void LlblErrorStatus_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void llblError_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             string target;
             if (e.Link.LinkData != null)
